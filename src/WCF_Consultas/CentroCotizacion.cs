@@ -1,0 +1,170 @@
+namespace JALBETIA.Comunicacion.WCF_Consultas {
+    using System;
+    [System.ServiceModel.ServiceContractAttribute(ConfigurationName="WCF_Consultas.IConsultas")]
+    public interface IConsultas {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtienePolizasEmitidas", ReplyAction="http://tempuri.org/IConsultas/ObtienePolizasEmitidasResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasEmitidaslyaiProE ObtienePolizasEmitidas(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtienePolizasEmitidas", ReplyAction="http://tempuri.org/IConsultas/ObtienePolizasEmitidasResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasEmitidaslyaiProE> ObtienePolizasEmitidasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ListarEmisores", ReplyAction="http://tempuri.org/IConsultas/ListarEmisoresResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico ListarEmisores();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ListarEmisores", ReplyAction="http://tempuri.org/IConsultas/ListarEmisoresResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico> ListarEmisoresAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ListarPolizaEstatus", ReplyAction="http://tempuri.org/IConsultas/ListarPolizaEstatusResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico ListarPolizaEstatus();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ListarPolizaEstatus", ReplyAction="http://tempuri.org/IConsultas/ListarPolizaEstatusResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico> ListarPolizaEstatusAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtienePolizaCancelar", ReplyAction="http://tempuri.org/IConsultas/ObtienePolizaCancelarResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasCancelarlyaiProE ObtienePolizaCancelar(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasCancelar objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtienePolizaCancelar", ReplyAction="http://tempuri.org/IConsultas/ObtienePolizaCancelarResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasCancelarlyaiProE> ObtienePolizaCancelarAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasCancelar objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ListarMotivosCancelacion", ReplyAction="http://tempuri.org/IConsultas/ListarMotivosCancelacionResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico ListarMotivosCancelacion();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ListarMotivosCancelacion", ReplyAction="http://tempuri.org/IConsultas/ListarMotivosCancelacionResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico> ListarMotivosCancelacionAsync();
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/BajaPolizas", ReplyAction="http://tempuri.org/IConsultas/BajaPolizasResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResBasico BajaPolizas(JALBETIA.Comunicacion.WCF_Consultas.oReqListadoBajaPolizas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/BajaPolizas", ReplyAction="http://tempuri.org/IConsultas/BajaPolizasResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResBasico> BajaPolizasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListadoBajaPolizas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtienePolizas", ReplyAction="http://tempuri.org/IConsultas/ObtienePolizasResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResListadoConsultaPolizas ObtienePolizas(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtienePolizas", ReplyAction="http://tempuri.org/IConsultas/ObtienePolizasResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoConsultaPolizas> ObtienePolizasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtieneDetallePorPoliza", ReplyAction="http://tempuri.org/IConsultas/ObtieneDetallePorPolizaResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResDetalleConsultaPolizaslyaiProE ObtieneDetallePorPoliza(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ObtieneDetallePorPoliza", ReplyAction="http://tempuri.org/IConsultas/ObtieneDetallePorPolizaResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResDetalleConsultaPolizaslyaiProE> ObtieneDetallePorPolizaAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ExportaPolizasEmitidas", ReplyAction="http://tempuri.org/IConsultas/ExportaPolizasEmitidasResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResCaratula ExportaPolizasEmitidas(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ExportaPolizasEmitidas", ReplyAction="http://tempuri.org/IConsultas/ExportaPolizasEmitidasResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResCaratula> ExportaPolizasEmitidasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ReactivarPoliza", ReplyAction="http://tempuri.org/IConsultas/ReactivarPolizaResponse")]
+        JALBETIA.Comunicacion.WCF_Consultas.oResBasico ReactivarPoliza(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IConsultas/ReactivarPoliza", ReplyAction="http://tempuri.org/IConsultas/ReactivarPolizaResponse")]
+        System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResBasico> ReactivarPolizaAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class ConsultasClient : System.ServiceModel.ClientBase<JALBETIA.Comunicacion.WCF_Consultas.IConsultas>, JALBETIA.Comunicacion.WCF_Consultas.IConsultas {
+        
+        public ConsultasClient() {
+        }
+        
+        public ConsultasClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public ConsultasClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ConsultasClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public ConsultasClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasEmitidaslyaiProE ObtienePolizasEmitidas(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest) {
+            return base.Channel.ObtienePolizasEmitidas(objRequest);
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasEmitidaslyaiProE> ObtienePolizasEmitidasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest) {
+            return base.Channel.ObtienePolizasEmitidasAsync(objRequest);
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico ListarEmisores() {
+            return base.Channel.ListarEmisores();
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico> ListarEmisoresAsync() {
+            return base.Channel.ListarEmisoresAsync();
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico ListarPolizaEstatus() {
+            return base.Channel.ListarPolizaEstatus();
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico> ListarPolizaEstatusAsync() {
+            return base.Channel.ListarPolizaEstatusAsync();
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasCancelarlyaiProE ObtienePolizaCancelar(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasCancelar objRequest) {
+            return base.Channel.ObtienePolizaCancelar(objRequest);
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResPolizasCancelarlyaiProE> ObtienePolizaCancelarAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasCancelar objRequest) {
+            return base.Channel.ObtienePolizaCancelarAsync(objRequest);
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico ListarMotivosCancelacion() {
+            return base.Channel.ListarMotivosCancelacion();
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoBasico> ListarMotivosCancelacionAsync() {
+            return base.Channel.ListarMotivosCancelacionAsync();
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResBasico BajaPolizas(JALBETIA.Comunicacion.WCF_Consultas.oReqListadoBajaPolizas objRequest) {
+            return base.Channel.BajaPolizas(objRequest);
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResBasico> BajaPolizasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListadoBajaPolizas objRequest) {
+            return base.Channel.BajaPolizasAsync(objRequest);
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResListadoConsultaPolizas ObtienePolizas(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizas objRequest) {
+            return base.Channel.ObtienePolizas(objRequest);
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoConsultaPolizas> ObtienePolizasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizas objRequest) {
+            return base.Channel.ObtienePolizasAsync(objRequest);
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResDetalleConsultaPolizaslyaiProE ObtieneDetallePorPoliza(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest) {
+            return base.Channel.ObtieneDetallePorPoliza(objRequest);
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResListadoGenericoOfoResDetalleConsultaPolizaslyaiProE> ObtieneDetallePorPolizaAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest) {
+            return base.Channel.ObtieneDetallePorPolizaAsync(objRequest);
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResCaratula ExportaPolizasEmitidas(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest) {
+            return base.Channel.ExportaPolizasEmitidas(objRequest);
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResCaratula> ExportaPolizasEmitidasAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqListarPolizasEmitidas objRequest) {
+            return base.Channel.ExportaPolizasEmitidasAsync(objRequest);
+        }
+        
+        public JALBETIA.Comunicacion.WCF_Consultas.oResBasico ReactivarPoliza(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest) {
+            return base.Channel.ReactivarPoliza(objRequest);
+        }
+        
+        public System.Threading.Tasks.Task<JALBETIA.Comunicacion.WCF_Consultas.oResBasico> ReactivarPolizaAsync(JALBETIA.Comunicacion.WCF_Consultas.oReqConsultaPolizaNum objRequest) {
+            return base.Channel.ReactivarPolizaAsync(objRequest);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace JALBETIA.Comunicacion.WCF_Mantenimiento {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="oResListadoCatalogoCheck", Namespace="http://schemas.datacontract.org/2004/07/JALBETIA" +
+        ".Modelo.Response")]
+    public class oResListadoCatalogoCheck: oResBasico {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private oResCatalogoCheck[] LstCatalogoField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public oResCatalogoCheck[] LstCatalogo {
+            get {
+                return this.LstCatalogoField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.LstCatalogoField, value) != true)) {
+                    this.LstCatalogoField = value;
+                    this.RaisePropertyChanged("LstCatalogo");
+                }
+            }
+        }
+    }
+}

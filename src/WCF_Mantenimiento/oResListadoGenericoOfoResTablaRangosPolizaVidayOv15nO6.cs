@@ -1,0 +1,41 @@
+namespace JALBETIA.Comunicacion.WCF_Mantenimiento {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="oResListadoGenericoOfoResTablaRangosPolizaVidayOv15nO6", Namespace="http://schemas" +
+        ".datacontract.org/2004/07/JALBETIA.Modelo.Response")]
+    public class oResListadoGenericoOfoResTablaRangosPolizaVidayOv15nO6: oResBasico {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private oResTablaRangosPolizaVida[] ElementosField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int TotalElementosField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public oResTablaRangosPolizaVida[] Elementos {
+            get {
+                return this.ElementosField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ElementosField, value) != true)) {
+                    this.ElementosField = value;
+                    this.RaisePropertyChanged("Elementos");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int TotalElementos {
+            get {
+                return this.TotalElementosField;
+            }
+            set {
+                if ((this.TotalElementosField.Equals(value) != true)) {
+                    this.TotalElementosField = value;
+                    this.RaisePropertyChanged("TotalElementos");
+                }
+            }
+        }
+    }
+}
