@@ -1,0 +1,31 @@
+// A caller of the library: opens each service as an application would, makes one call and prints
+// the answer. Run it against the stand-in with: bash stubs/con-servicios.sh mono ejemplo/bin/Debug/net48/Ejemplo.exe
+using System;
+using System.ServiceModel;
+using JALBETIA.Comunicacion.WCF_Login;
+
+namespace JALBETIA.Ejemplo
+{
+    public static class Program
+    {
+        public static void Main()
+        {
+            ILogin login = Comunicacion.Usuarios.Login.GetClient();
+            Imprimir(login.Validar(new oReqLogin()));
+            Cerrar(login);
+        }
+
+        // Each service reference has its own oResBasico, so the two fields are read by name.
+        private static void Imprimir(object respuesta)
+        {
+            Type tipo = respuesta.GetType();
+            Console.WriteLine("{0}: ResponseCode={1} Mensaje={2}", tipo.Name,
+                tipo.GetProperty("ResponseCode").GetValue(respuesta), tipo.GetProperty("Mensaje").GetValue(respuesta));
+        }
+
+        private static void Cerrar(object cliente)
+        {
+            ((ICommunicationObject)cliente).Close();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+using System;
+using System.ServiceModel;
+using Xunit;
+
+namespace JALBETIA.Comunicacion.Tests
+{
+    /// <summary>
+    /// One job a service: opened as a caller opens it, one sync call against the stand-in back end
+    /// (run under stubs/con-servicios.sh), and the typed answer checked.
+    /// </summary>
+    public class ServiciosTests
+    {
+        private static void Comprobar<TCliente, TRespuesta>(TCliente cliente, Func<TCliente, TRespuesta> llamada, string operacion)
+        {
+            try
+            {
+                TRespuesta respuesta = llamada(cliente);
+
+                Assert.IsType<TRespuesta>(respuesta);
+                Assert.Equal("0", typeof(TRespuesta).GetProperty("ResponseCode").GetValue(respuesta));
+                Assert.Equal(operacion, typeof(TRespuesta).GetProperty("Mensaje").GetValue(respuesta));
+            }
+            finally
+            {
+                ((ICommunicationObject)cliente).Close();
+            }
+        }
+
+        [Fact]
+        public void Login_Validar()
+        {
+            Comprobar(Usuarios.Login.GetClient(), c => c.Validar(new WCF_Login.oReqLogin()), "Validar");
+        }
+    }
+}
