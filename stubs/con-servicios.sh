@@ -8,10 +8,11 @@ aqui=$(cd "$(dirname "$0")" && pwd)
 certificado="$aqui/Servicios/certificado"
 
 # A localhost certificate, made once and kept out of git, trusted in Mono's user store so that the
-# library checks it as it would a real server's.
+# library checks it as it would a real server's. Its subject is unique, so that the chain is never
+# built on another checkout's certificate of the same name.
 if [ ! -f "$certificado/localhost.pem" ]; then
     mkdir -p "$certificado"
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=localhost" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=Servicios $(date +%s%N)/CN=localhost" \
         -addext "subjectAltName=DNS:localhost" \
         -keyout "$certificado/localhost.key" -out "$certificado/localhost.crt" 2>/dev/null || exit 1
     cat "$certificado/localhost.key" "$certificado/localhost.crt" > "$certificado/localhost.pem"
