@@ -2,7 +2,9 @@
 // the answer. Run it against the stand-in with: bash stubs/con-servicios.sh mono ejemplo/bin/Debug/net48/Ejemplo.exe
 using System;
 using System.ServiceModel;
+using JALBETIA.Comunicacion.WCF_Consultas;
 using JALBETIA.Comunicacion.WCF_Login;
+using JALBETIA.Comunicacion.WCF_Reportes;
 
 namespace JALBETIA.Ejemplo
 {
@@ -13,6 +15,14 @@ namespace JALBETIA.Ejemplo
             ILogin login = Comunicacion.Usuarios.Login.GetClient();
             Imprimir(login.Validar(new oReqLogin()));
             Cerrar(login);
+
+            IConsultas consultas = Comunicacion.Consultas.Consultas.GetClient();
+            Imprimir(consultas.ObtienePolizas(new oReqConsultaPolizas()));
+            Cerrar(consultas);
+
+            IReportes reportes = Comunicacion.Consultas.Reportes.GetClient();
+            Imprimir(reportes.ListarReporteRenovaciones(new oReqRenovaciones()));
+            Cerrar(reportes);
         }
 
         // Each service reference has its own oResBasico, so the two fields are read by name.

@@ -31,5 +31,17 @@ namespace JALBETIA.Comunicacion.Tests
         {
             Comprobar(Usuarios.Login.GetClient(), c => c.Validar(new WCF_Login.oReqLogin()), "Validar");
         }
+
+        [Fact]
+        public void Consultas_ObtienePolizas()
+        {
+            Comprobar(Consultas.Consultas.GetClient(), c => c.ObtienePolizas(new WCF_Consultas.oReqConsultaPolizas()), "ObtienePolizas");
+        }
+
+        [Fact]
+        public void Reportes_ListarReporteRenovaciones()
+        {
+            Comprobar(Consultas.Reportes.GetClient(), c => c.ListarReporteRenovaciones(new WCF_Reportes.oReqRenovaciones()), "ListarReporteRenovaciones");
+        }
     }
 }

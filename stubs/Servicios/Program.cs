@@ -106,6 +106,8 @@ namespace JALBETIA.Servicios
         private static readonly Dictionary<string, Type> Rutas = new Dictionary<string, Type>
         {
             { "Usuarios/Login.svc/SOAP", typeof(Comunicacion.WCF_Login.ILogin) },
+            { "Consultas/Consultas.svc/SOAP", typeof(Comunicacion.WCF_Consultas.IConsultas) },
+            { "Consultas/Reportes.svc/SOAP", typeof(Comunicacion.WCF_Reportes.IReportes) },
         };
 
         public static void Main()
