@@ -2,7 +2,10 @@
 // the answer. Run it against the stand-in with: bash stubs/con-servicios.sh mono ejemplo/bin/Debug/net48/Ejemplo.exe
 using System;
 using System.ServiceModel;
+using JALBETIA.Comunicacion.WCF_CatalogosCotiza;
+using JALBETIA.Comunicacion.WCF_Cliente;
 using JALBETIA.Comunicacion.WCF_Consultas;
+using JALBETIA.Comunicacion.WCF_Cotizacion;
 using JALBETIA.Comunicacion.WCF_Login;
 using JALBETIA.Comunicacion.WCF_Reportes;
 
@@ -23,6 +26,18 @@ namespace JALBETIA.Ejemplo
             IReportes reportes = Comunicacion.Consultas.Reportes.GetClient();
             Imprimir(reportes.ListarReporteRenovaciones(new oReqRenovaciones()));
             Cerrar(reportes);
+
+            ICatalogos catalogos = Comunicacion.Cotizacion.Catalogos.GetClient();
+            Imprimir(catalogos.ListarMarcas(new Comunicacion.WCF_CatalogosCotiza.oReqCargaCotizacion()));
+            Cerrar(catalogos);
+
+            ICliente cliente = Comunicacion.Cotizacion.Cliente.GetClient();
+            Imprimir(cliente.Obtener(new oReqCliente()));
+            Cerrar(cliente);
+
+            ICotizacion cotizacion = Comunicacion.Cotizacion.Cotizacion.GetClient();
+            Imprimir(cotizacion.Cotizar(new Comunicacion.WCF_Cotizacion.oReqCargaCotizacion()));
+            Cerrar(cotizacion);
         }
 
         // Each service reference has its own oResBasico, so the two fields are read by name.

@@ -43,5 +43,23 @@ namespace JALBETIA.Comunicacion.Tests
         {
             Comprobar(Consultas.Reportes.GetClient(), c => c.ListarReporteRenovaciones(new WCF_Reportes.oReqRenovaciones()), "ListarReporteRenovaciones");
         }
+
+        [Fact]
+        public void Catalogos_ListarMarcas()
+        {
+            Comprobar(Cotizacion.Catalogos.GetClient(), c => c.ListarMarcas(new WCF_CatalogosCotiza.oReqCargaCotizacion()), "ListarMarcas");
+        }
+
+        [Fact]
+        public void Cliente_Obtener()
+        {
+            Comprobar(Cotizacion.Cliente.GetClient(), c => c.Obtener(new WCF_Cliente.oReqCliente()), "Obtener");
+        }
+
+        [Fact]
+        public void Cotizacion_Cotizar()
+        {
+            Comprobar(Cotizacion.Cotizacion.GetClient(), c => c.Cotizar(new WCF_Cotizacion.oReqCargaCotizacion()), "Cotizar");
+        }
     }
 }

@@ -108,6 +108,9 @@ namespace JALBETIA.Servicios
             { "Usuarios/Login.svc/SOAP", typeof(Comunicacion.WCF_Login.ILogin) },
             { "Consultas/Consultas.svc/SOAP", typeof(Comunicacion.WCF_Consultas.IConsultas) },
             { "Consultas/Reportes.svc/SOAP", typeof(Comunicacion.WCF_Reportes.IReportes) },
+            { "Cotizacion/Catalogos.svc/SOAP", typeof(Comunicacion.WCF_CatalogosCotiza.ICatalogos) },
+            { "Cotizacion/Cliente.svc/SOAP", typeof(Comunicacion.WCF_Cliente.ICliente) },
+            { "Cotizacion/Cotizacion.svc/SOAP", typeof(Comunicacion.WCF_Cotizacion.ICotizacion) },
         };
 
         public static void Main()
