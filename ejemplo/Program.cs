@@ -7,6 +7,7 @@ using JALBETIA.Comunicacion.WCF_Cliente;
 using JALBETIA.Comunicacion.WCF_Consultas;
 using JALBETIA.Comunicacion.WCF_Cotizacion;
 using JALBETIA.Comunicacion.WCF_Login;
+using JALBETIA.Comunicacion.WCF_Mantenimiento;
 using JALBETIA.Comunicacion.WCF_Reportes;
 
 namespace JALBETIA.Ejemplo
@@ -38,6 +39,17 @@ namespace JALBETIA.Ejemplo
             ICotizacion cotizacion = Comunicacion.Cotizacion.Cotizacion.GetClient();
             Imprimir(cotizacion.Cotizar(new Comunicacion.WCF_Cotizacion.oReqCargaCotizacion()));
             Cerrar(cotizacion);
+
+            IMantenimiento mantenimiento = Comunicacion.Mantenimiento.Mantenimiento.GetClient();
+            Imprimir(mantenimiento.PermisoEditaCondiciones(new oReqCondicionesGenerales
+            {
+                IdCondicionesGenerales = 7,
+                IdUsuario = 1,
+                IdAseguradora = 2,
+                EsActivo = true,
+                NombreArchivo = "condiciones.pdf"
+            }));
+            Cerrar(mantenimiento);
         }
 
         // Each service reference has its own oResBasico, so the two fields are read by name.

@@ -61,5 +61,19 @@ namespace JALBETIA.Comunicacion.Tests
         {
             Comprobar(Cotizacion.Cotizacion.GetClient(), c => c.Cotizar(new WCF_Cotizacion.oReqCargaCotizacion()), "Cotizar");
         }
+
+        [Fact]
+        public void Mantenimiento_PermisoEditaCondiciones()
+        {
+            WCF_Mantenimiento.oReqCondicionesGenerales peticion = new WCF_Mantenimiento.oReqCondicionesGenerales
+            {
+                IdCondicionesGenerales = 7,
+                IdUsuario = 1,
+                IdAseguradora = 2,
+                EsActivo = true,
+                NombreArchivo = "condiciones.pdf"
+            };
+            Comprobar(Mantenimiento.Mantenimiento.GetClient(), c => c.PermisoEditaCondiciones(peticion), "PermisoEditaCondiciones");
+        }
     }
 }

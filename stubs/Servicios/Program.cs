@@ -111,6 +111,7 @@ namespace JALBETIA.Servicios
             { "Cotizacion/Catalogos.svc/SOAP", typeof(Comunicacion.WCF_CatalogosCotiza.ICatalogos) },
             { "Cotizacion/Cliente.svc/SOAP", typeof(Comunicacion.WCF_Cliente.ICliente) },
             { "Cotizacion/Cotizacion.svc/SOAP", typeof(Comunicacion.WCF_Cotizacion.ICotizacion) },
+            { "Catalogos/Mantenimiento.svc/SOAP", typeof(Comunicacion.WCF_Mantenimiento.IMantenimiento) },
         };
 
         public static void Main()
