@@ -1,14 +1,17 @@
 // A caller of the library: opens each service as an application would, makes one call and prints
 // the answer. Run it against the stand-in with: bash stubs/con-servicios.sh mono ejemplo/bin/Debug/net48/Ejemplo.exe
 using System;
+using System.Configuration;
 using System.ServiceModel;
 using JALBETIA.Comunicacion.WCF_CatalogosCotiza;
 using JALBETIA.Comunicacion.WCF_Cliente;
 using JALBETIA.Comunicacion.WCF_Consultas;
 using JALBETIA.Comunicacion.WCF_Cotizacion;
+using JALBETIA.Comunicacion.WCF_Descarga;
 using JALBETIA.Comunicacion.WCF_Login;
 using JALBETIA.Comunicacion.WCF_Mantenimiento;
 using JALBETIA.Comunicacion.WCF_Reportes;
+using JALBETIA.Comunicacion.WCF_UsuariosAdmin;
 
 namespace JALBETIA.Ejemplo
 {
@@ -50,6 +53,26 @@ namespace JALBETIA.Ejemplo
                 NombreArchivo = "condiciones.pdf"
             }));
             Cerrar(mantenimiento);
+
+            // These three have no factory: the caller opens them with a binding and the address.
+            DescargaClient descarga = new DescargaClient(new BasicHttpsBinding(), Direccion("Descarga/Descarga.svc/SOAP"));
+            Imprimir(descarga.ObtieneTablas(new DescargaoReqGen()));
+            Cerrar(descarga);
+
+            Comunicacion.WCF_CatalogoDatos.ICatalogos catalogoDatos = new ChannelFactory<Comunicacion.WCF_CatalogoDatos.ICatalogos>(
+                new BasicHttpsBinding(), Direccion("Catalogos/CatalogoDatos.svc/SOAP")).CreateChannel();
+            Imprimir(catalogoDatos.ListarCatalogos(new Comunicacion.WCF_CatalogoDatos.oReqListar()));
+            Cerrar(catalogoDatos);
+
+            IUsuariosAdmin usuariosAdmin = new ChannelFactory<IUsuariosAdmin>(
+                new BasicHttpsBinding(), Direccion("Usuarios/UsuariosAdmin.svc/SOAP")).CreateChannel();
+            Imprimir(usuariosAdmin.ObtieneUsuariosAdmin(new oReqUsuariosAdmin()));
+            Cerrar(usuariosAdmin);
+        }
+
+        private static EndpointAddress Direccion(string ruta)
+        {
+            return new EndpointAddress(ConfigurationManager.AppSettings["servicesPath"].TrimEnd('/') + "/" + ruta);
         }
 
         // Each service reference has its own oResBasico, so the two fields are read by name.

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.ServiceModel;
 using Xunit;
 
@@ -24,6 +25,12 @@ namespace JALBETIA.Comunicacion.Tests
             {
                 ((ICommunicationObject)cliente).Close();
             }
+        }
+
+        // Opened as the example opens the services that have no factory.
+        private static EndpointAddress Direccion(string ruta)
+        {
+            return new EndpointAddress(ConfigurationManager.AppSettings["servicesPath"].TrimEnd('/') + "/" + ruta);
         }
 
         [Fact]
@@ -74,6 +81,27 @@ namespace JALBETIA.Comunicacion.Tests
                 NombreArchivo = "condiciones.pdf"
             };
             Comprobar(Mantenimiento.Mantenimiento.GetClient(), c => c.PermisoEditaCondiciones(peticion), "PermisoEditaCondiciones");
+        }
+
+        [Fact]
+        public void Descarga_ObtieneTablas()
+        {
+            Comprobar(new WCF_Descarga.DescargaClient(new BasicHttpsBinding(), Direccion("Descarga/Descarga.svc/SOAP")),
+                c => c.ObtieneTablas(new WCF_Descarga.DescargaoReqGen()), "ObtieneTablas");
+        }
+
+        [Fact]
+        public void CatalogoDatos_ListarCatalogos()
+        {
+            Comprobar(new ChannelFactory<WCF_CatalogoDatos.ICatalogos>(new BasicHttpsBinding(), Direccion("Catalogos/CatalogoDatos.svc/SOAP")).CreateChannel(),
+                c => c.ListarCatalogos(new WCF_CatalogoDatos.oReqListar()), "ListarCatalogos");
+        }
+
+        [Fact]
+        public void UsuariosAdmin_ObtieneUsuariosAdmin()
+        {
+            Comprobar(new ChannelFactory<WCF_UsuariosAdmin.IUsuariosAdmin>(new BasicHttpsBinding(), Direccion("Usuarios/UsuariosAdmin.svc/SOAP")).CreateChannel(),
+                c => c.ObtieneUsuariosAdmin(new WCF_UsuariosAdmin.oReqUsuariosAdmin()), "ObtieneUsuariosAdmin");
         }
     }
 }

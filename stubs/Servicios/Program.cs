@@ -112,6 +112,9 @@ namespace JALBETIA.Servicios
             { "Cotizacion/Cliente.svc/SOAP", typeof(Comunicacion.WCF_Cliente.ICliente) },
             { "Cotizacion/Cotizacion.svc/SOAP", typeof(Comunicacion.WCF_Cotizacion.ICotizacion) },
             { "Catalogos/Mantenimiento.svc/SOAP", typeof(Comunicacion.WCF_Mantenimiento.IMantenimiento) },
+            { "Descarga/Descarga.svc/SOAP", typeof(Comunicacion.WCF_Descarga.IDescarga) },
+            { "Catalogos/CatalogoDatos.svc/SOAP", typeof(Comunicacion.WCF_CatalogoDatos.ICatalogos) },
+            { "Usuarios/UsuariosAdmin.svc/SOAP", typeof(Comunicacion.WCF_UsuariosAdmin.IUsuariosAdmin) },
         };
 
         public static void Main()
