@@ -4607,7 +4607,7 @@ namespace JALBETIA.Comunicacion.WCF_Mantenimiento {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Runtime.Serialization.DataContractAttribute(Name="oResMarca", Namespace="http://schemas.datacontract.org/2004/07/JALBETIA.Modelo.Response.Usuarios")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="oResMarca", Namespace="http://schemas.datacontract.org/2004/07/JALBETIA.Modelo.Response.Catalogos")]
     public partial class oResMarca : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
