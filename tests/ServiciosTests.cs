@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.ServiceModel;
 using Xunit;
 
@@ -30,7 +29,7 @@ namespace JALBETIA.Comunicacion.Tests
         // Opened as the example opens the services that have no factory.
         private static EndpointAddress Direccion(string ruta)
         {
-            return new EndpointAddress(ConfigurationManager.AppSettings["servicesPath"].TrimEnd('/') + "/" + ruta);
+            return new EndpointAddress(Core.GetServicePath("servicesPath") + ruta);
         }
 
         [Fact]
