@@ -55,9 +55,9 @@ namespace JALBETIA.Comunicacion
                 CloseTimeout = new TimeSpan(0, 10, 0),
                 ReceiveTimeout = new TimeSpan(0, 10, 0),
                 SendTimeout = new TimeSpan(5, 10, 0),
-                MaxBufferPoolSize = 2147483647,
+                MaxBufferPoolSize = int.MaxValue,
                 MaxBufferSize = int.MaxValue,
-                MaxReceivedMessageSize = 2147483647,
+                MaxReceivedMessageSize = int.MaxValue,
                 TransferMode = TransferMode.StreamedResponse
             };
 
